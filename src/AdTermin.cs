@@ -622,5 +622,149 @@ namespace AdTermin {
         [DispId(0x60020016)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void ShowUserGroups();
+        
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event __ADTerminMan_AdTMainUnloadEventHandler AdTMainUnload;
+    }
+
+    [Guid("A2AF3CAE-A701-4477-8590-21735463B8CF")]
+    public enum ADItems {
+    }
+
+    [Guid("18C32721-1269-4D04-BD13-26388EA58595")]
+    public enum MainMode {
+    }
+
+    [Guid("CFF1FBC4-BF93-46F5-AC37-A6006B8E6D67")]
+    [ComImport()]
+    public interface ADLink {
+    }
+
+    /// <summary>
+    /// Class interface of ADTerSerieClass: the runtime calls the server through this vtable, so the
+    /// members stay in DispId order with the coclass's DispIds and marshaling.
+    /// </summary>
+    [Guid("77A4A88C-84F4-436E-9198-83CF58410876")]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    [ComImport()]
+    public interface _ADTerSerie {
+        
+        [DispId(0x60020000)]
+        bool getIDsOfChildren([In, Out, MarshalAs(UnmanagedType.BStr)] ref string parentID, [In, Out, MarshalAs(UnmanagedType.Interface)] ref XArrayDB arrChildren, [In, Out, Optional, MarshalAs(UnmanagedType.Struct)] ref object startDate, [In, Out, Optional, MarshalAs(UnmanagedType.Struct)] ref object endDate, [In, Out, Optional, MarshalAs(UnmanagedType.Struct)] ref object excludeDate);
+        
+        [DispId(0x60020001)]
+        bool getIDsOfSerie([In, Out, MarshalAs(UnmanagedType.BStr)] ref string terminID, [In, Out, MarshalAs(UnmanagedType.Interface)] ref XArrayDB arrIDs, [In, Out, Optional, MarshalAs(UnmanagedType.Struct)] ref object startDate, [In, Out, Optional, MarshalAs(UnmanagedType.Struct)] ref object endDate, [In, Out, Optional, MarshalAs(UnmanagedType.Struct)] ref object excludeDate);
+        
+        [DispId(0x60020002)]
+        bool getPseudoSeriesDates([In, Out, MarshalAs(UnmanagedType.BStr)] ref string ID, [In, Out] ref System.DateTime startDate, [In, Out] ref System.DateTime endDate);
+        
+        [DispId(0x60020003)]
+        bool changePseudoSeriesToSeries([In, Out, MarshalAs(UnmanagedType.BStr)] ref string pID);
+        
+        [DispId(0x60020004)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string AddItem([In, Out] ref AdTerminSerie myItem);
+        
+        [DispId(0x60020005)]
+        bool LoadItem([In, Out] ref AdTerminSerie myItem);
+        
+        [DispId(0x60020006)]
+        bool ChangeSeriesItem([In, Out] ref AdStoreItem myAppoitItem, [In, Out] ref AdIndFields myIndData, [In, Out, MarshalAs(UnmanagedType.Interface)] ref ADLink clsLink, [In, Out, Optional, DefaultParameterValueAttribute("")] [MarshalAs(UnmanagedType.BStr)] ref string strChangeDate);
+        
+        [DispId(0x60020007)]
+        short ModifySeries([In, Out] ref AdTerminSerie OldSeriesItem, [In, Out] ref AdTerminSerie NewSeriesItem, [In, Out] ref AdStoreItem myAppoitItem, [In, Out] ref AdIndFields myIndData, [In, Out, MarshalAs(UnmanagedType.Interface)] ref ADLink clsLink);
+        
+        [DispId(0x60020008)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object CreateSeries([In, Out] ref AdTerminSerie mySeriesItem, [In, Out] ref AdStoreItem myAppoitItem, [In, Out] ref AdIndFields myIndData, [In, Out, MarshalAs(UnmanagedType.Interface)] ref ADLink clsLink);
+        
+        [DispId(0x6002000A)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object DeleteSeries([In, MarshalAs(UnmanagedType.BStr)] string ID);
+    }
+
+    [Guid("77A4A88C-84F4-436E-9198-83CF58410876")]
+    [CoClass(typeof(ADTerSerieClass))]
+    [ComImport()]
+    public interface ADTerSerie : _ADTerSerie {
+    }
+
+    /// <summary>
+    /// Class interface of ADTerminManClass: the runtime calls the server through this vtable, so
+    /// the members stay in DispId order with the coclass's DispIds and marshaling.
+    /// </summary>
+    [Guid("A0E735F1-7F1D-4805-A4AA-DAF3DAF4DCF0")]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    [ComImport()]
+    public interface _ADTerminMan {
+        
+        [DispId(0x60020005)]
+        void CreateAppObject([In, MarshalAs(UnmanagedType.BStr)] string User, [In, MarshalAs(UnmanagedType.BStr)] string Password, [In, MarshalAs(UnmanagedType.BStr)] string Server, [In, MarshalAs(UnmanagedType.BStr)] string Database);
+        
+        [DispId(0x60020006)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ShowResDlg([In, MarshalAs(UnmanagedType.BStr)] string resString);
+        
+        [DispId(0x60020007)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string TerFindShow([In, MarshalAs(UnmanagedType.BStr)] string Datum = "", [In] short Dauer_Min = 30, [In] int Group = 0, [In, MarshalAs(UnmanagedType.BStr)] string adUserResString = "", [In] bool ShowRemind = false);
+        
+        [DispId(0x60020008)]
+        void Show([In] MainMode Mode, [In, Out, Optional, MarshalAs(UnmanagedType.BStr)] ref string SelectedUserNr, [In, Out, Optional, MarshalAs(UnmanagedType.BStr)] ref string frmCaption, [In, Out, Optional, MarshalAs(UnmanagedType.IDispatch)] ref object tman);
+        
+        [DispId(0x60020009)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object MainUnload();
+        
+        [DispId(0x6002000A)]
+        void Init_OhneDruck([In, MarshalAs(UnmanagedType.Interface)] ADApp2 App, [In, Out, Optional, MarshalAs(UnmanagedType.IDispatch), IDispatchConstant()] ref object pForm);
+        
+        [DispId(0x6002000B)]
+        void Init([In, MarshalAs(UnmanagedType.Interface)] ADApp2 App, [In, Out, Optional, MarshalAs(UnmanagedType.IDispatch), IDispatchConstant()] ref object pForm);
+        
+        [DispId(0x6002000E)]
+        bool IsAppointmentReserved([In, MarshalAs(UnmanagedType.BStr)] string PersonalNr, [In] DateTime AppDate, [In, MarshalAs(UnmanagedType.BStr)] string AppTime, [In] short Duration_MIN);
+        
+        [DispId(0x6002000F)]
+        bool SyncOutlook([In, Out, Optional, DefaultParameterValueAttribute(false)] ref bool FormAutoClose);
+        
+        [DispId(0x60020011)]
+        void ShowDoneDelete([In, Out, Optional] ref bool ShowModal);
+        
+        [DispId(0x60020012)]
+        void ShowSetDone([In, Out, Optional] ref bool ShowModal);
+        
+        [DispId(0x60020013)]
+        void ShowStellvertreter([In, Out, Optional] ref bool ShowModal);
+        
+        [DispId(0x60020014)]
+        void ShowRessourcen();
+        
+        [DispId(0x60020015)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetFullName([In, MarshalAs(UnmanagedType.BStr)] string PersonalNr);
+        
+        [DispId(0x60020016)]
+        void ShowUserGroups();
+    }
+
+    [Guid("A0E735F1-7F1D-4805-A4AA-DAF3DAF4DCF0")]
+    [CoClass(typeof(ADTerminManClass))]
+    [ComImport()]
+    public interface ADTerminMan : _ADTerminMan, __ADTerminMan_Event {
+    }
+
+    /// <summary>
+    /// Event source interface of ADTerminManClass; the event provider asks the server's connection
+    /// point container for this Guid.
+    /// </summary>
+    [Guid("B47FB325-7602-42C8-B3DB-FA5213BDA291")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
+    [ComImport()]
+    public interface __ADTerminMan {
+        
+        [DispId(1)]
+        void AdTMainUnload();
     }
 }
