@@ -151,6 +151,9 @@ namespace ADTerminServer {
         }
     }
 
+    /// <summary>
+    /// Nothing is stored here, so the calls that look a series up find none.
+    /// </summary>
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("6B0E3C2A-9D51-4F7E-8A36-1C5D2E7B9F40")]
