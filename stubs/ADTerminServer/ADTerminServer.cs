@@ -1,7 +1,7 @@
 // Stand-in for the ADTermin COM server, a whole host program that is not on this machine: no
 // windows, no database. Where the server would show a window it writes one line naming the call
 // and the values that reached it; each answer is computed from the call's own input.
-// ADTerminServer.Register() plays the part that registering the server plays on Windows.
+// ADTerminServer.Server.Register() plays the part that registering the server plays on Windows.
 namespace ADTerminServer {
     using System;
     using System.Collections;
