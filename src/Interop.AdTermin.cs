@@ -11,10 +11,8 @@ namespace AdTermin {
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            System.Guid tmp = new System.Guid(new byte[] { 37, 179, 127, 180, 2, 118, 200, 66, 179, 219, 250, 82, 19, 189, 162, 145 });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            System.Guid iid = typeof(__ADTerminMan).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -27,11 +25,9 @@ namespace AdTermin {
                     this.Init();
                 }
                 AdTermin.__ADTerminMan_SinkHelper helper = new AdTermin.__ADTerminMan_SinkHelper();
-                int cookie = 0;
                 // Each subscription gets its own sink and cookie, so adding the same handler twice
                 // yields two separate advises.
-                this.m_ConnectionPoint.Advise(helper, out cookie);
-                helper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_AdTMainUnloadDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
