@@ -45,10 +45,10 @@ namespace AdTermin {
                                     && helper.m_AdTMainUnloadDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-							// len is the count before removal, so above 1 means other sinks still
-							// use the connection point.
-							if (len > 1)
-								break;
+                            // len is the count before removal, so above 1 means other sinks still
+                            // use the connection point.
+                            if (len > 1)
+                                break;
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             // With the list null, further removals do nothing until a new
@@ -66,8 +66,8 @@ namespace AdTermin {
         }
         
         public void Dispose() {
-			Finalize();
-			System.GC.SuppressFinalize(this);
-		}
+            Finalize();
+            System.GC.SuppressFinalize(this);
+        }
     }
 }
